@@ -1,0 +1,30 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ImageColumn
+{
+	public partial class App : Application
+	{
+		[DebuggerNonUserCode]
+		public void InitializeComponent()
+		{
+			this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+		}
+
+		/// <summary>
+		/// WPF requires the UI thread to be single-threaded apartment; without STAThread, creating
+		/// the window throws.
+		/// </summary>
+		[STAThread]
+		[DebuggerNonUserCode]
+		public static void Main()
+		{
+			App app = new App();
+			// Must run before Run so StartupUri is set and Window1 opens.
+			app.InitializeComponent();
+			app.Run();
+		}
+	}
+}
