@@ -9,7 +9,7 @@ namespace ImageColumn
 		[DebuggerNonUserCode]
 		public void InitializeComponent()
 		{
-			this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+			this.StartupUri = new Uri("Window1.xaml", UriKind.Relative);
 		}
 
 		/// <summary>
