@@ -1,12 +1,10 @@
 using System;
-using System.Diagnostics;
 using System.Windows;
 
 namespace ImageColumn
 {
 	public partial class App : Application
 	{
-		[DebuggerNonUserCode]
 		public void InitializeComponent()
 		{
 			this.StartupUri = new Uri("Window1.xaml", UriKind.Relative);
@@ -17,7 +15,6 @@ namespace ImageColumn
 		/// the window throws.
 		/// </summary>
 		[STAThread]
-		[DebuggerNonUserCode]
 		public static void Main()
 		{
 			App app = new App();
